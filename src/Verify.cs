@@ -72,7 +72,7 @@ public static class Verify {
     /// Throws an exception if the given object reference is not null.
     /// </summary>
     /// <param name="objectReference">The object reference to check for null.</param>
-    public static void IsNull(object objectReference) {
+    public static void IsNull(object? objectReference) {
         if (objectReference != null) {
             throw new VerifyException();
         }
@@ -83,10 +83,7 @@ public static class Verify {
     /// </summary>
     /// <param name="objectReference">The object reference to check for null.</param>
     /// <param name="message">The message to include in the exception.</param>
-    public static void IsNull(object objectReference, string message) {
-        // Unlike IsNotNull, the parameter is declared non-nullable, so under nullable reference
-        // types a caller passing a maybe-null value gets a compiler warning even though null is
-        // exactly the passing case.
+    public static void IsNull(object? objectReference, string message) {
         if (objectReference != null) {
             throw new VerifyException(message);
         }
