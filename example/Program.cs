@@ -7,7 +7,7 @@ Run("Fail(\"stopped on purpose\")", () => Verify.Fail("stopped on purpose"));
 object? missing = null;
 Run("IsNull(missing)", () => Verify.IsNull(missing, "missing is set"));
 Run("IsNotNull(missing)", () => Verify.IsNotNull(missing, "missing is null"));
-Run("Describe(Color.Blue)", () => Console.WriteLine("  " + Describe(Color.Blue)));
+Run("Describe(Color.Blue)", () => Describe(Color.Blue));
 
 static void Run(string name, Action check) {
     try {

@@ -1,4 +1,3 @@
-using DALVERA.Common.VerifyTools;
 using Xunit;
 
 namespace DALVERA.Common.VerifyTools.Tests;
