@@ -7,7 +7,7 @@ public static class Verify {
     /// <summary>
     /// Throws an exception if the condition evaluates to false.
     /// </summary>
-    /// <param name="condition">T condition to evaluate.</param>
+    /// <param name="condition">The condition to evaluate.</param>
     public static void IsTrue(bool condition) {
         if (!condition) {
             // The parameterless constructor leaves the message to the default text supplied by
@@ -19,7 +19,7 @@ public static class Verify {
     /// <summary>
     /// Throws an exception if the condition evaluates to false.
     /// </summary>
-    /// <param name="condition">T condition to evaluate.</param>
+    /// <param name="condition">The condition to evaluate.</param>
     /// <param name="message">The message to include in the exception.</param>
     public static void IsTrue(bool condition, string message) {
         if (!condition) {
@@ -30,7 +30,7 @@ public static class Verify {
     /// <summary>
     /// Throws an exception if the condition evaluates to true.
     /// </summary>
-    /// <param name="condition">T condition to evaluate.</param>
+    /// <param name="condition">The condition to evaluate.</param>
     public static void IsFalse(bool condition) {
         if (condition) {
             throw new VerifyException();
@@ -40,7 +40,7 @@ public static class Verify {
     /// <summary>
     /// Throws an exception if the condition evaluates to true.
     /// </summary>
-    /// <param name="condition">T condition to evaluate.</param>
+    /// <param name="condition">The condition to evaluate.</param>
     /// <param name="message">The message to include in the exception.</param>
     public static void IsFalse(bool condition, string message) {
         if (condition) {

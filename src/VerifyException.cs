@@ -14,6 +14,6 @@ public class VerifyException : Exception {
     /// <summary>
     /// Instantiates a new VerifyException.
     /// </summary>
-    /// <param name="message">THe exception message.</param>
+    /// <param name="message">The exception message.</param>
     public VerifyException(string message) : base(message) {}
 }
