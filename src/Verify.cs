@@ -105,7 +105,6 @@ public static class Verify {
     /// <param name="objectReference">The object reference to check for null.</param>
     /// <param name="message">The message to include in the exception.</param>
     public static void IsNotNull(object? objectReference, string message) {
-        // Uses == null, so a type that overloads equality to report equal to null also fails here.
         if (objectReference == null) {
             throw new VerifyException(message);
         }
